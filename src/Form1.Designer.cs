@@ -5,6 +5,366 @@ namespace 球面非球面比較1
     {
         #region "Windows Form Designer generated code "
 
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        private System.ComponentModel.IContainer components;
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            GroupBox1 = new System.Windows.Forms.GroupBox();
+            GroupBox2 = new System.Windows.Forms.GroupBox();
+            Label1 = new System.Windows.Forms.Label();
+            TextBox1 = new System.Windows.Forms.TextBox();
+            Label2 = new System.Windows.Forms.Label();
+            TextBox2 = new System.Windows.Forms.TextBox();
+            Label3 = new System.Windows.Forms.Label();
+            TextBox3 = new System.Windows.Forms.TextBox();
+            Label4 = new System.Windows.Forms.Label();
+            TextBox4 = new System.Windows.Forms.TextBox();
+            Label18 = new System.Windows.Forms.Label();
+            TextBox17 = new System.Windows.Forms.TextBox();
+            Label5 = new System.Windows.Forms.Label();
+            TextBox5 = new System.Windows.Forms.TextBox();
+            Label6 = new System.Windows.Forms.Label();
+            TextBox6 = new System.Windows.Forms.TextBox();
+            Label7 = new System.Windows.Forms.Label();
+            TextBox7 = new System.Windows.Forms.TextBox();
+            Label8 = new System.Windows.Forms.Label();
+            TextBox8 = new System.Windows.Forms.TextBox();
+            Label9 = new System.Windows.Forms.Label();
+            TextBox9 = new System.Windows.Forms.TextBox();
+            Button1 = new System.Windows.Forms.Button();
+            Button5 = new System.Windows.Forms.Button();
+            Button2 = new System.Windows.Forms.Button();
+            Button4 = new System.Windows.Forms.Button();
+            PictureBox1 = new System.Windows.Forms.PictureBox();
+            PictureBox2 = new System.Windows.Forms.PictureBox();
+            PictureBox3 = new System.Windows.Forms.PictureBox();
+            Label40 = new System.Windows.Forms.Label();
+            Label41 = new System.Windows.Forms.Label();
+            TextBox36 = new System.Windows.Forms.TextBox();
+            Label42 = new System.Windows.Forms.Label();
+            ToolTip1 = new System.Windows.Forms.ToolTip(components);
+            ColorDialog1 = new System.Windows.Forms.ColorDialog();
+            SaveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            OpenFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            GroupBox1.SuspendLayout();
+            GroupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)PictureBox1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)PictureBox2).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)PictureBox3).BeginInit();
+            SuspendLayout();
+            //
+            // GroupBox1
+            //
+            GroupBox1.Controls.Add(Label1);
+            GroupBox1.Controls.Add(TextBox1);
+            GroupBox1.Controls.Add(Label2);
+            GroupBox1.Controls.Add(TextBox2);
+            GroupBox1.Controls.Add(Label3);
+            GroupBox1.Controls.Add(TextBox3);
+            GroupBox1.Controls.Add(Label4);
+            GroupBox1.Controls.Add(TextBox4);
+            GroupBox1.Controls.Add(Label18);
+            GroupBox1.Controls.Add(TextBox17);
+            GroupBox1.Controls.Add(Button1);
+            GroupBox1.Controls.Add(Button5);
+            GroupBox1.Location = new System.Drawing.Point(12, 12);
+            GroupBox1.Name = "GroupBox1";
+            GroupBox1.Size = new System.Drawing.Size(300, 200);
+            GroupBox1.Text = "球面";
+            //
+            // Label1
+            //
+            Label1.AutoSize = true;
+            Label1.Location = new System.Drawing.Point(10, 27);
+            Label1.Name = "Label1";
+            Label1.Text = "曲率半径 R (mm)";
+            //
+            // TextBox1
+            //
+            TextBox1.Location = new System.Drawing.Point(170, 24);
+            TextBox1.Name = "TextBox1";
+            TextBox1.Size = new System.Drawing.Size(120, 19);
+            TextBox1.Text = "1200";
+            //
+            // Label2
+            //
+            Label2.AutoSize = true;
+            Label2.Location = new System.Drawing.Point(10, 55);
+            Label2.Name = "Label2";
+            Label2.Text = "有効径 D (mm)";
+            //
+            // TextBox2
+            //
+            TextBox2.Location = new System.Drawing.Point(170, 52);
+            TextBox2.Name = "TextBox2";
+            TextBox2.Size = new System.Drawing.Size(120, 19);
+            TextBox2.Text = "150";
+            //
+            // Label3
+            //
+            Label3.AutoSize = true;
+            Label3.Location = new System.Drawing.Point(10, 83);
+            Label3.Name = "Label3";
+            Label3.Text = "波長 λ (nm)";
+            //
+            // TextBox3
+            //
+            TextBox3.Location = new System.Drawing.Point(170, 80);
+            TextBox3.Name = "TextBox3";
+            TextBox3.Size = new System.Drawing.Size(120, 19);
+            TextBox3.Text = "550";
+            //
+            // Label4
+            //
+            Label4.AutoSize = true;
+            Label4.Location = new System.Drawing.Point(10, 111);
+            Label4.Name = "Label4";
+            Label4.Text = "分割数";
+            //
+            // TextBox4
+            //
+            TextBox4.Location = new System.Drawing.Point(170, 108);
+            TextBox4.Name = "TextBox4";
+            TextBox4.Size = new System.Drawing.Size(120, 19);
+            TextBox4.Text = "100";
+            //
+            // Label18
+            //
+            Label18.AutoSize = true;
+            Label18.Location = new System.Drawing.Point(10, 139);
+            Label18.Name = "Label18";
+            Label18.Text = "屈折率 n";
+            Label18.AllowDrop = true;
+            //
+            // TextBox17
+            //
+            TextBox17.Location = new System.Drawing.Point(170, 136);
+            TextBox17.Name = "TextBox17";
+            TextBox17.Size = new System.Drawing.Size(120, 19);
+            TextBox17.Text = "-1";
+            //
+            // Button1
+            //
+            Button1.Location = new System.Drawing.Point(10, 164);
+            Button1.Name = "Button1";
+            Button1.Size = new System.Drawing.Size(90, 26);
+            Button1.Text = "計算";
+            //
+            // Button5
+            //
+            Button5.Location = new System.Drawing.Point(110, 164);
+            Button5.Name = "Button5";
+            Button5.Size = new System.Drawing.Size(90, 26);
+            Button5.Text = "CSV保存";
+            //
+            // GroupBox2
+            //
+            GroupBox2.Controls.Add(Label5);
+            GroupBox2.Controls.Add(TextBox5);
+            GroupBox2.Controls.Add(Label6);
+            GroupBox2.Controls.Add(TextBox6);
+            GroupBox2.Controls.Add(Label7);
+            GroupBox2.Controls.Add(TextBox7);
+            GroupBox2.Controls.Add(Label8);
+            GroupBox2.Controls.Add(TextBox8);
+            GroupBox2.Controls.Add(Label9);
+            GroupBox2.Controls.Add(TextBox9);
+            GroupBox2.Controls.Add(Button2);
+            GroupBox2.Controls.Add(Button4);
+            GroupBox2.Location = new System.Drawing.Point(12, 220);
+            GroupBox2.Name = "GroupBox2";
+            GroupBox2.Size = new System.Drawing.Size(300, 200);
+            GroupBox2.Text = "非球面";
+            //
+            // Label5
+            //
+            Label5.AutoSize = true;
+            Label5.Location = new System.Drawing.Point(10, 27);
+            Label5.Name = "Label5";
+            Label5.Text = "近軸曲率半径 R (mm)";
+            //
+            // TextBox5
+            //
+            TextBox5.Location = new System.Drawing.Point(170, 24);
+            TextBox5.Name = "TextBox5";
+            TextBox5.Size = new System.Drawing.Size(120, 19);
+            TextBox5.Text = "1200";
+            //
+            // Label6
+            //
+            Label6.AutoSize = true;
+            Label6.Location = new System.Drawing.Point(10, 55);
+            Label6.Name = "Label6";
+            Label6.Text = "円錐定数 K";
+            //
+            // TextBox6
+            //
+            TextBox6.Location = new System.Drawing.Point(170, 52);
+            TextBox6.Name = "TextBox6";
+            TextBox6.Size = new System.Drawing.Size(120, 19);
+            TextBox6.Text = "-1";
+            //
+            // Label7
+            //
+            Label7.AutoSize = true;
+            Label7.Location = new System.Drawing.Point(10, 83);
+            Label7.Name = "Label7";
+            Label7.Text = "A4";
+            //
+            // TextBox7
+            //
+            TextBox7.Location = new System.Drawing.Point(170, 80);
+            TextBox7.Name = "TextBox7";
+            TextBox7.Size = new System.Drawing.Size(120, 19);
+            TextBox7.Text = "0";
+            //
+            // Label8
+            //
+            Label8.AutoSize = true;
+            Label8.Location = new System.Drawing.Point(10, 111);
+            Label8.Name = "Label8";
+            Label8.Text = "A6";
+            //
+            // TextBox8
+            //
+            TextBox8.Location = new System.Drawing.Point(170, 108);
+            TextBox8.Name = "TextBox8";
+            TextBox8.Size = new System.Drawing.Size(120, 19);
+            TextBox8.Text = "0";
+            //
+            // Label9
+            //
+            Label9.AutoSize = true;
+            Label9.Location = new System.Drawing.Point(10, 139);
+            Label9.Name = "Label9";
+            Label9.Text = "A8";
+            //
+            // TextBox9
+            //
+            TextBox9.Location = new System.Drawing.Point(170, 136);
+            TextBox9.Name = "TextBox9";
+            TextBox9.Size = new System.Drawing.Size(120, 19);
+            TextBox9.Text = "0";
+            //
+            // Button2
+            //
+            Button2.Location = new System.Drawing.Point(10, 164);
+            Button2.Name = "Button2";
+            Button2.Size = new System.Drawing.Size(90, 26);
+            Button2.Text = "保存";
+            //
+            // Button4
+            //
+            Button4.Location = new System.Drawing.Point(110, 164);
+            Button4.Name = "Button4";
+            Button4.Size = new System.Drawing.Size(90, 26);
+            Button4.Text = "読込";
+            //
+            // PictureBox1
+            //
+            PictureBox1.BackColor = System.Drawing.Color.White;
+            PictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            PictureBox1.Location = new System.Drawing.Point(330, 12);
+            PictureBox1.Name = "PictureBox1";
+            PictureBox1.Size = new System.Drawing.Size(650, 190);
+            //
+            // PictureBox2
+            //
+            PictureBox2.BackColor = System.Drawing.Color.White;
+            PictureBox2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            PictureBox2.Location = new System.Drawing.Point(330, 214);
+            PictureBox2.Name = "PictureBox2";
+            PictureBox2.Size = new System.Drawing.Size(650, 190);
+            //
+            // PictureBox3
+            //
+            PictureBox3.BackColor = System.Drawing.Color.White;
+            PictureBox3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            PictureBox3.Location = new System.Drawing.Point(330, 416);
+            PictureBox3.Name = "PictureBox3";
+            PictureBox3.Size = new System.Drawing.Size(650, 190);
+            //
+            // Label40
+            //
+            Label40.AutoSize = true;
+            Label40.ForeColor = System.Drawing.Color.Blue;
+            Label40.Location = new System.Drawing.Point(12, 432);
+            Label40.Name = "Label40";
+            Label40.Text = "― 球面";
+            //
+            // Label41
+            //
+            Label41.AutoSize = true;
+            Label41.ForeColor = System.Drawing.Color.Red;
+            Label41.Location = new System.Drawing.Point(120, 432);
+            Label41.Name = "Label41";
+            Label41.Text = "― 非球面";
+            //
+            // TextBox36
+            //
+            TextBox36.Location = new System.Drawing.Point(12, 460);
+            TextBox36.Name = "TextBox36";
+            TextBox36.Size = new System.Drawing.Size(60, 19);
+            TextBox36.Text = "1";
+            //
+            // Label42
+            //
+            Label42.AutoSize = true;
+            Label42.Location = new System.Drawing.Point(12, 622);
+            Label42.Name = "Label42";
+            //
+            // ToolTip1
+            //
+            ToolTip1.SetToolTip(TextBox36, "波面図の縦倍率（ホイールで変更）");
+            ToolTip1.SetToolTip(PictureBox1, "断面形状: ダブルクリックでPNG保存");
+            ToolTip1.SetToolTip(PictureBox2, "差 dz (µm): ダブルクリックでPNG保存");
+            ToolTip1.SetToolTip(PictureBox3, "波面収差 W (λ): ホイールで縦倍率、ダブルクリックでPNG保存");
+            //
+            // Form1
+            //
+            ClientSize = new System.Drawing.Size(992, 648);
+            Controls.Add(GroupBox1);
+            Controls.Add(GroupBox2);
+            Controls.Add(PictureBox1);
+            Controls.Add(PictureBox2);
+            Controls.Add(PictureBox3);
+            Controls.Add(Label40);
+            Controls.Add(Label41);
+            Controls.Add(TextBox36);
+            Controls.Add(Label42);
+            Name = "Form1";
+            Text = "球面非球面比較";
+            GroupBox1.ResumeLayout(false);
+            GroupBox1.PerformLayout();
+            GroupBox2.ResumeLayout(false);
+            GroupBox2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)PictureBox1).EndInit();
+            ((System.ComponentModel.ISupportInitialize)PictureBox2).EndInit();
+            ((System.ComponentModel.ISupportInitialize)PictureBox3).EndInit();
+            ResumeLayout(false);
+            PerformLayout();
+        }
+
+        private System.Windows.Forms.GroupBox _GroupBox2;
+
         internal virtual System.Windows.Forms.GroupBox GroupBox2
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -32,6 +392,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.Button _Button4;
+
         internal virtual System.Windows.Forms.Button Button4
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -56,6 +418,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.Button _Button2;
+
         internal virtual System.Windows.Forms.Button Button2
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -79,6 +443,8 @@ namespace 球面非球面比較1
                 }
             }
         }
+
+        private System.Windows.Forms.TextBox _TextBox8;
 
         internal virtual System.Windows.Forms.TextBox TextBox8
         {
@@ -110,6 +476,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.Label _Label8;
+
         internal virtual System.Windows.Forms.Label Label8
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -123,6 +491,8 @@ namespace 球面非球面比較1
                 _Label8 = value;
             }
         }
+
+        private System.Windows.Forms.TextBox _TextBox9;
 
         internal virtual System.Windows.Forms.TextBox TextBox9
         {
@@ -154,6 +524,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.Label _Label9;
+
         internal virtual System.Windows.Forms.Label Label9
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -177,6 +549,8 @@ namespace 球面非球面比較1
                 }
             }
         }
+
+        private System.Windows.Forms.TextBox _TextBox7;
 
         internal virtual System.Windows.Forms.TextBox TextBox7
         {
@@ -208,6 +582,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.Label _Label7;
+
         internal virtual System.Windows.Forms.Label Label7
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -234,6 +610,8 @@ namespace 球面非球面比較1
                 }
             }
         }
+
+        private System.Windows.Forms.TextBox _TextBox6;
 
         internal virtual System.Windows.Forms.TextBox TextBox6
         {
@@ -265,6 +643,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.Label _Label6;
+
         internal virtual System.Windows.Forms.Label Label6
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -291,6 +671,8 @@ namespace 球面非球面比較1
                 }
             }
         }
+
+        private System.Windows.Forms.TextBox _TextBox5;
 
         internal virtual System.Windows.Forms.TextBox TextBox5
         {
@@ -322,6 +704,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.Label _Label5;
+
         internal virtual System.Windows.Forms.Label Label5
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -345,6 +729,8 @@ namespace 球面非球面比較1
                 }
             }
         }
+
+        private System.Windows.Forms.GroupBox _GroupBox1;
 
         internal virtual System.Windows.Forms.GroupBox GroupBox1
         {
@@ -373,6 +759,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.Button _Button5;
+
         internal virtual System.Windows.Forms.Button Button5
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -396,6 +784,8 @@ namespace 球面非球面比較1
                 }
             }
         }
+
+        private System.Windows.Forms.TextBox _TextBox17;
 
         internal virtual System.Windows.Forms.TextBox TextBox17
         {
@@ -427,6 +817,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.Label _Label18;
+
         internal virtual System.Windows.Forms.Label Label18
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -438,18 +830,23 @@ namespace 球面非球面比較1
             set
             {
                 System.Windows.Forms.DragEventHandler DragDropEventHandler = Label18_DragDrop;
+                System.Windows.Forms.DragEventHandler DragEnterEventHandler = Label18_DragEnter;
                 if (_Label18 != null)
                 {
                     _Label18.DragDrop -= DragDropEventHandler;
+                    _Label18.DragEnter -= DragEnterEventHandler;
                 }
 
                 _Label18 = value;
                 if (_Label18 != null)
                 {
                     _Label18.DragDrop += DragDropEventHandler;
+                    _Label18.DragEnter += DragEnterEventHandler;
                 }
             }
         }
+
+        private System.Windows.Forms.Button _Button1;
 
         internal virtual System.Windows.Forms.Button Button1
         {
@@ -474,6 +871,8 @@ namespace 球面非球面比較1
                 }
             }
         }
+
+        private System.Windows.Forms.TextBox _TextBox4;
 
         internal virtual System.Windows.Forms.TextBox TextBox4
         {
@@ -505,6 +904,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.TextBox _TextBox3;
+
         internal virtual System.Windows.Forms.TextBox TextBox3
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -535,6 +936,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.Label _Label4;
+
         internal virtual System.Windows.Forms.Label Label4
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -558,6 +961,8 @@ namespace 球面非球面比較1
                 }
             }
         }
+
+        private System.Windows.Forms.TextBox _TextBox2;
 
         internal virtual System.Windows.Forms.TextBox TextBox2
         {
@@ -589,6 +994,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.TextBox _TextBox1;
+
         internal virtual System.Windows.Forms.TextBox TextBox1
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -619,6 +1026,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.Label _Label3;
+
         internal virtual System.Windows.Forms.Label Label3
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -642,6 +1051,8 @@ namespace 球面非球面比較1
                 }
             }
         }
+
+        private System.Windows.Forms.Label _Label2;
 
         internal virtual System.Windows.Forms.Label Label2
         {
@@ -670,6 +1081,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.Label _Label1;
+
         internal virtual System.Windows.Forms.Label Label1
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -693,6 +1106,8 @@ namespace 球面非球面比較1
                 }
             }
         }
+
+        private System.Windows.Forms.PictureBox _PictureBox3;
 
         internal virtual System.Windows.Forms.PictureBox PictureBox3
         {
@@ -733,6 +1148,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.PictureBox _PictureBox2;
+
         internal virtual System.Windows.Forms.PictureBox PictureBox2
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -768,6 +1185,8 @@ namespace 球面非球面比較1
                 }
             }
         }
+
+        private System.Windows.Forms.PictureBox _PictureBox1;
 
         internal virtual System.Windows.Forms.PictureBox PictureBox1
         {
@@ -805,6 +1224,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.ColorDialog _ColorDialog1;
+
         internal virtual System.Windows.Forms.ColorDialog ColorDialog1
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -818,6 +1239,8 @@ namespace 球面非球面比較1
                 _ColorDialog1 = value;
             }
         }
+
+        private System.Windows.Forms.ToolTip _ToolTip1;
 
         internal virtual System.Windows.Forms.ToolTip ToolTip1
         {
@@ -833,6 +1256,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.SaveFileDialog _SaveFileDialog1;
+
         internal virtual System.Windows.Forms.SaveFileDialog SaveFileDialog1
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -847,6 +1272,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.OpenFileDialog _OpenFileDialog1;
+
         internal virtual System.Windows.Forms.OpenFileDialog OpenFileDialog1
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -860,6 +1287,8 @@ namespace 球面非球面比較1
                 _OpenFileDialog1 = value;
             }
         }
+
+        private System.Windows.Forms.TextBox _TextBox36;
 
         internal virtual System.Windows.Forms.TextBox TextBox36
         {
@@ -888,6 +1317,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.Label _Label40;
+
         internal virtual System.Windows.Forms.Label Label40
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -915,6 +1346,8 @@ namespace 球面非球面比較1
             }
         }
 
+        private System.Windows.Forms.Label _Label41;
+
         internal virtual System.Windows.Forms.Label Label41
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -941,6 +1374,8 @@ namespace 球面非球面比較1
                 }
             }
         }
+
+        private System.Windows.Forms.Label _Label42;
 
         internal virtual System.Windows.Forms.Label Label42
         {
