@@ -83,7 +83,7 @@ namespace 球面非球面比較1
             if (error != null)
             {
                 hs = null;
-                Label42.Text = error;
+                Label42.Text = result = error;
                 foreach (PictureBox pb in new[] { PictureBox1, PictureBox2, PictureBox3 })
                 {
                     Image old = pb.Image;

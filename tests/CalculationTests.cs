@@ -1,5 +1,5 @@
+using System;
 using System.Drawing;
-using System.Windows.Forms;
 using Xunit;
 using 球面非球面比較1;
 
@@ -51,6 +51,7 @@ public class CalculationTests
         using (Form1 form = Ui.Open())
         {
             form.Controls.Find(box, true)[0].Text = text;
+            Ui.Call(form, "PictureBox2_MouseLeave", EventArgs.Empty);
             Assert.Equal(message, form.Label42.Text);
             Assert.All(new[] { form.PictureBox1, form.PictureBox2, form.PictureBox3 }, pb => Assert.Null(pb.Image));
         }

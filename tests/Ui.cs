@@ -26,15 +26,16 @@ internal static class Ui
         typeof(Form1).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e });
     }
 
-    // Presses the accept button of the next dialog that opens, after doing in it what a user does.
+    // Presses the accept button of the next dialog once it is ready, after doing in it what a user does.
     public static IDisposable AnswerNextDialog(Action inDialog = null)
     {
         var timer = new Timer { Interval = 100 };
         timer.Tick += (s, e) =>
         {
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !(f is Form1));
+            if (dialog == null || !dialog.Visible) return;
             timer.Stop();
             inDialog?.Invoke();
-            Form dialog = Application.OpenForms.Cast<Form>().Last();
             if (dialog.AcceptButton != null) dialog.AcceptButton.PerformClick();
             else dialog.DialogResult = DialogResult.OK;
         };
@@ -44,7 +45,9 @@ internal static class Ui
 
     public static string NewPath(string extension)
     {
-        return Path.Combine(Path.GetTempPath(), Guid.NewGuid() + extension);
+        // A folder of its own, which the file dialog lists at once.
+        string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+        return Path.Combine(folder, "test" + extension);
     }
 
     public static bool ColumnHas(Image image, int x, Color color)
