@@ -56,16 +56,16 @@ namespace 球面非球面比較1
                 }
             }
 
-            double d = v[1], lambda = v[2] * 1e-6, n = v[3];
+            double d = v[1], lambda = v[2] * 1e-6, intervals = v[3];
             if (v[0] == 0 || v[4] == 0) return "曲率半径 R は 0 以外にしてください";
             if (d <= 0) return "有効径 D は正の値にしてください";
             if (lambda <= 0) return "波長 λ は正の値にしてください";
-            if (n < 1 || n != Math.Floor(n)) return "分割数は 1 以上の整数にしてください";
-            int count = (int)n + 1;
+            if (intervals < 1 || intervals != Math.Floor(intervals)) return "分割数は 1 以上の整数にしてください";
+            int count = (int)intervals + 1;
             hs = new double[count]; zs = new double[count]; za = new double[count]; dz = new double[count]; w = new double[count];
             for (int i = 0; i < count; i++)
             {
-                hs[i] = -d / 2 + d * i / n;
+                hs[i] = -d / 2 + d * i / intervals;
                 zs[i] = Sag(hs[i], v[0], 0, 0, 0, 0);
                 za[i] = Sag(hs[i], v[4], v[5], v[6], v[7], v[8]);
                 if (double.IsNaN(zs[i]) || double.IsNaN(za[i])) return "有効径が曲率半径に対して大きすぎます（平方根が実数になりません）";
