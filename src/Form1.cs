@@ -86,9 +86,7 @@ namespace 球面非球面比較1
                 Label42.Text = result = error;
                 foreach (PictureBox pb in new[] { PictureBox1, PictureBox2, PictureBox3 })
                 {
-                    Image old = pb.Image;
-                    pb.Image = null;
-                    old?.Dispose();
+                    SetImage(pb, null);
                 }
 
                 return false;
@@ -132,8 +130,13 @@ namespace 球面非球面比較1
                 }
             }
 
+            SetImage(pb, bmp);
+        }
+
+        private static void SetImage(PictureBox pb, Image image)
+        {
             Image old = pb.Image;
-            pb.Image = bmp;
+            pb.Image = image;
             old?.Dispose();
         }
 
